@@ -1,0 +1,11 @@
+namespace Telnedex
+{
+    public enum MaterialTypes
+    {
+        /// <summary>
+        /// Model is the zero value, so an unset material type reads as Model.
+        /// </summary>
+        Model,
+        Support
+    }
+}
